@@ -86,8 +86,8 @@ public class HPPlayer : NetworkBehaviour
         if (HP <= 0) {
             Camera.main.transform.position += 2f * Time.deltaTime * (transform.up - transform.forward);
             Camera.main.transform.rotation = Quaternion.LookRotation(this.transform.position - Camera.main.transform.position, this.gameObject.transform.up) ;
-            body.GetComponent<SkinnedMeshRenderer>().shadowCastingMode = ShadowCastingMode.ShadowsOnly;
-            joints.GetComponent<SkinnedMeshRenderer>().shadowCastingMode = ShadowCastingMode.ShadowsOnly;
+            body.GetComponent<SkinnedMeshRenderer>().shadowCastingMode = ShadowCastingMode.On;
+            joints.GetComponent<SkinnedMeshRenderer>().shadowCastingMode = ShadowCastingMode.On;
             animator.SetBool("Dead", true);
             ca.saturation.value -= 50*Time.deltaTime;
             if (i == 0) Invoke("Wait", 2.6f);
@@ -96,8 +96,8 @@ public class HPPlayer : NetworkBehaviour
         else {
             i = 0;
             animator.SetBool("Dead", false);
-            body.GetComponent<SkinnedMeshRenderer>().shadowCastingMode = ShadowCastingMode.On;
-            joints.GetComponent<SkinnedMeshRenderer>().shadowCastingMode = ShadowCastingMode.On;
+            body.GetComponent<SkinnedMeshRenderer>().shadowCastingMode = ShadowCastingMode.ShadowsOnly;
+            joints.GetComponent<SkinnedMeshRenderer>().shadowCastingMode = ShadowCastingMode.ShadowsOnly;
         }
 
         if (body.transform.position.y < -3 && !environDeath) {

@@ -9,12 +9,11 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     /// <summary>
     /// Holds one stub per operator that graph-based logic may reach by reflection. Preserve on the
-    /// class keeps the type through code stripping even though nothing in this file calls its
+    /// class (given once, in AotStubsAPI.cs) keeps the type through code stripping even though nothing in this file calls its
     /// methods. Each method carries its own Preserve so the members are kept as well, not just the
     /// type.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Stub for the implicit bool conversion reached through PlayableTrack. Every stub here has

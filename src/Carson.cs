@@ -1,0 +1,6 @@
+using UnityEngine;
+using FishNet.Object;
+
+public class Carson : NetworkBehaviour, ICharacter
+{
+}
