@@ -113,7 +113,9 @@ namespace Example
             string line = $"client {Host.Local} {Scenes.Characters[me.characterIndex]}: team {me.GetComponent<Objective>().localTeam}, "
                 + $"HP \"{text.text}\" {text.color}, bar {bar.GetComponent<UnityEngine.UI.Slider>().value} {bar.Find("Fill").GetComponent<UnityEngine.UI.Image>().color}, "
                 + $"jump icon {(hud.Find("JumpIcon").gameObject.activeSelf ? "on" : "off")}, "
-                + $"timer {(timer.gameObject.activeSelf ? "\"" + timer.Find("TimerText").GetComponent<TextMeshProUGUI>().text + "\"" : "off")}, pos {me.transform.position}";
+                + $"timer {(timer.gameObject.activeSelf ? "\"" + timer.Find("TimerText").GetComponent<TextMeshProUGUI>().text + "\"" : "off")}, pos {me.transform.position}, "
+                + $"facing {Math.Atan2(me.transform.forward.x, me.transform.forward.z) * 180 / Math.PI:F0}, footsteps {(AudioManager.Instance.isPlaying(me.footstepBindings[me.characterIndex]) ? "on" : "off")}, "
+                + $"fov {Camera.main.fieldOfView:F0}, speed lines {(GameObject.Find("Speed").GetComponent<ParticleSystem>().isPlaying ? "on" : "off")}, cursor {(Cursor.visible ? "free" : "locked")}";
             foreach (var other in Host.Players.Where(p => p != me))
                 line += $" | client {other.Owner.ClientId}: HP {other.GetComponent<HPPlayer>().HP}, team {other.GetComponent<Objective>().localTeam}, pos {other.transform.position}";
             return line;

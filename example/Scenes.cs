@@ -121,7 +121,7 @@ namespace Example
             for (int i = 0; i < sounds.Length; i++)
             {
                 sounds[i] = Child(audio, Footsteps[i]).AddComponent<AudioSource>();
-                sounds[i].clip = AudioClip.Create(Footsteps[i], 22050, 1, 44100, false);
+                sounds[i].clip = AudioClip.Create(Footsteps[i], 19845, 1, 44100, false);
             }
             audio.AddComponent<AudioManager>().sounds = sounds;
         }

@@ -67,6 +67,7 @@ namespace UnityEngine
         /// <summary>One frame: Start, FixedUpdate, physics, Update, Invokes and coroutines, LateUpdate, OnGUI, destroys.</summary>
         public static void Frame()
         {
+            Time.time = ++Time.frameCount * Time.fixedDeltaTime;
             foreach (var b in Behaviours().Where(b => !b.started).ToList())
             {
                 b.started = true;
@@ -89,7 +90,6 @@ namespace UnityEngine
             Broadcast("OnGUI");
             clicks.Clear();
             EndOfFrame();
-            Time.time = ++Time.frameCount * Time.fixedDeltaTime;
         }
 
         private static IEnumerable<MonoBehaviour> Behaviours() =>
