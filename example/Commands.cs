@@ -6,6 +6,7 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.InputSystem;
 using UnityEngine.SceneManagement;
+using UnityEngine.UI;
 
 namespace Example
 {
@@ -100,9 +101,8 @@ namespace Example
             {
                 var model = GameObject.Find("Model");
                 if (!model) return "scene " + SceneManager.GetActiveScene().name;
-                var weapon = model.transform.Find("RightHand").childCount > 0 ? model.transform.Find("RightHand").GetChild(0) : null;
-                return $"select: pick {Scenes.Characters[SelectCharacter.Mode]}, panel {GameObject.Find("Canvas").transform.Find("Panel").GetComponent<UnityEngine.UI.Image>().color}, "
-                    + $"weapon {(weapon ? weapon.name : "none")}, body {Material(model, "Body")}, joints {Material(model, "Joints")}, camera {Camera.main.transform.position}";
+                return $"select: pick {Scenes.Characters[SelectCharacter.Mode]}, panel {GameObject.Find("Canvas").transform.Find("Panel").GetComponent<Image>().color}, "
+                    + $"weapon {Weapon(model.transform.Find("RightHand"))}, body {Material(model, "Body")}, joints {Material(model, "Joints")}, camera {Camera.main.transform.position}";
             }
             var me = Local;
             if (!me) return $"client {Host.Local}: no player yet";
@@ -111,14 +111,25 @@ namespace Example
             var bar = hud.Find("HPBar");
             var timer = hud.Find("ObjectiveTimer");
             string line = $"client {Host.Local} {Scenes.Characters[me.characterIndex]}: team {me.GetComponent<Objective>().localTeam}, "
-                + $"HP \"{text.text}\" {text.color}, bar {bar.GetComponent<UnityEngine.UI.Slider>().value} {bar.Find("Fill").GetComponent<UnityEngine.UI.Image>().color}, "
-                + $"jump icon {(hud.Find("JumpIcon").gameObject.activeSelf ? "on" : "off")}, "
+                + $"HP \"{text.text}\" {text.color}, bar {bar.GetComponent<Slider>().value} {bar.Find("Fill").GetComponent<Image>().color}, "
+                + $"jump icon {OnOff(hud.Find("JumpIcon").gameObject.activeSelf)}, "
                 + $"timer {(timer.gameObject.activeSelf ? "\"" + timer.Find("TimerText").GetComponent<TextMeshProUGUI>().text + "\"" : "off")}, pos {me.transform.position}, "
-                + $"facing {Math.Atan2(me.transform.forward.x, me.transform.forward.z) * 180 / Math.PI:F0}, footsteps {(AudioManager.Instance.isPlaying(me.footstepBindings[me.characterIndex]) ? "on" : "off")}, "
-                + $"fov {Camera.main.fieldOfView:F0}, speed lines {(GameObject.Find("Speed").GetComponent<ParticleSystem>().isPlaying ? "on" : "off")}, cursor {(Cursor.visible ? "free" : "locked")}";
+                + $"facing {Math.Atan2(me.transform.forward.x, me.transform.forward.z) * 180 / Math.PI:F0}, footsteps {OnOff(AudioManager.Instance.isPlaying(me.footstepBindings[me.characterIndex]))}, "
+                + $"fov {Camera.main.fieldOfView:F0}, speed lines {OnOff(GameObject.Find("Speed").GetComponent<ParticleSystem>().isPlaying)}, cursor {(Cursor.visible ? "free" : "locked")}, "
+                + $"skin {Material(me.gameObject, "Body")} {Material(me.gameObject, "Joints")}, body shadows {me.transform.Find("Body").GetComponent<SkinnedMeshRenderer>().shadowCastingMode}, "
+                + $"weapon {Weapon(me.rightHand)}";
             foreach (var other in Host.Players.Where(p => p != me))
                 line += $" | client {other.Owner.ClientId}: HP {other.GetComponent<HPPlayer>().HP}, team {other.GetComponent<Objective>().localTeam}, pos {other.transform.position}";
             return line;
+        }
+
+        private static string OnOff(bool on) => on ? "on" : "off";
+
+        private static string Weapon(Transform hand)
+        {
+            if (hand.childCount == 0) return "none";
+            var weapon = hand.GetChild(hand.childCount - 1).gameObject;
+            return $"{weapon.name} (layer {(weapon.layer == LayerMask.NameToLayer("Weapons") ? "Weapons" : weapon.layer.ToString())})";
         }
 
         private static string Material(GameObject model, string part) =>

@@ -223,7 +223,7 @@ namespace UnityEngine
             }
         }
 
-        /// <summary>Instantiate: copies the hierarchy and its serialized fields, pointing references inside it at the copy.</summary>
+        /// <summary>Instantiate: copies the hierarchy and its serialized fields (for scripts, the public ones), pointing references inside it at the copy.</summary>
         internal static Object Clone(Object original)
         {
             var source = (GameObject)original;
@@ -256,16 +256,12 @@ namespace UnityEngine
 
         private static void CopyFields(Object from, Object to, Dictionary<Object, Object> map)
         {
-            bool engineType;
             for (var t = from.GetType(); t != typeof(Object); t = t.BaseType)
             {
-                engineType = t.Assembly == typeof(Object).Assembly;
+                bool engineType = t.Assembly == typeof(Object).Assembly;
                 foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                {
-                    if (f.IsNotSerialized || f.IsInitOnly) continue;
-                    if (!engineType && !f.IsPublic && !f.IsDefined(typeof(SerializeField))) continue;
-                    f.SetValue(to, Remap(f.GetValue(from), map));
-                }
+                    if (!f.IsNotSerialized && !f.IsInitOnly && (engineType || f.IsPublic))
+                        f.SetValue(to, Remap(f.GetValue(from), map));
             }
         }
 

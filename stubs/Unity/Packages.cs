@@ -56,10 +56,7 @@ namespace UnityEngine.InputSystem
 
 namespace UnityEngine.Rendering
 {
-    public class VolumeComponent
-    {
-        public bool active = true;
-    }
+    public class VolumeComponent { }
 
     public class VolumeParameter<T>
     {

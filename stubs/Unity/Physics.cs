@@ -12,7 +12,6 @@ namespace UnityEngine
         public Vector3 linearVelocity;
         public float mass = 1;
         public bool useGravity = true;
-        public bool isKinematic;
 
         public void MoveRotation(Quaternion rot) => transform.rotation = rot;
 
@@ -57,8 +56,6 @@ namespace UnityEngine
     public struct RaycastHit
     {
         public Collider collider;
-        public float distance;
-        public Vector3 point;
     }
 
     public static class Physics
@@ -76,7 +73,7 @@ namespace UnityEngine
         internal static void Step(float dt)
         {
             var colliders = Colliders();
-            foreach (var body in colliders.Select(c => c.Body).Where(b => b && !b.isKinematic).Distinct().ToList())
+            foreach (var body in colliders.Select(c => c.Body).Where(b => b).Distinct().ToList())
             {
                 if (body.useGravity) body.linearVelocity += gravity * dt;
                 body.transform.position += body.linearVelocity * dt;
@@ -154,7 +151,7 @@ namespace UnityEngine
                 bool inside = Enumerable.Range(0, 3).All(i => ray.origin[i] >= c.Min[i] && ray.origin[i] <= c.Max[i]);
                 if (enter > exit || inside || enter > nearest) continue;
                 nearest = enter;
-                hit = new RaycastHit { collider = c, distance = enter, point = ray.origin + ray.direction * enter };
+                hit = new RaycastHit { collider = c };
             }
             return hit.collider != null;
         }
