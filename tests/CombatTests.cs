@@ -10,10 +10,10 @@ public class CombatTests
 
     private static int HP(int clientId) => Play.Player(clientId).GetComponent<HPPlayer>().HP;
 
-    private static List<string> Logs()
+    private static List<string> Logs(LogType? only = null)
     {
         var logs = new List<string>();
-        Application.logMessageReceived += (text, stack, type) => logs.Add(text);
+        Application.logMessageReceived += (text, stack, type) => { if (only == null || type == only) logs.Add(text); };
         return logs;
     }
 
@@ -179,8 +179,7 @@ public class CombatTests
     public void AnEmptyAbilitySlotLogsItsErrorAndTheGameGoesOn()
     {
         var game = Play.Game(2);
-        var errors = new List<string>();
-        Application.logMessageReceived += (text, stack, type) => { if (type == LogType.Exception) errors.Add(text); };
+        var errors = Logs(LogType.Exception);
         game.Run("ability1");
         Assert.Single(errors);
         Assert.StartsWith("NullReferenceException", errors[0]);
