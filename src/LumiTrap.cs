@@ -20,6 +20,8 @@ public class LumiTrap : NetworkBehaviour
     }
 
     private void OnTriggerEnter(Collider other) {
+        // only the server, which set the team, handles the trap
+        if (!IsServerInitialized || !other.gameObject.CompareTag("Player")) return;
         Debug.Log("Team of Trap Placer: " + team.ToString());
         Debug.Log("player team (collided object): " + other.gameObject.GetComponent<Objective>().localTeam.ToString());
         if (other.gameObject.CompareTag("Player") && team != other.gameObject.GetComponent<Objective>().localTeam) {

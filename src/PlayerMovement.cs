@@ -4,6 +4,7 @@ using System.Linq.Expressions;
 using FishNet.Component.Animating;
 using FishNet.Object;
 using FishNet.Object.Prediction;
+using FishNet.Object.Synchronizing;
 using GameKit.Dependencies.Utilities;
 using UnityEngine;
 using UnityEngine.InputSystem;
@@ -51,6 +52,7 @@ public class PlayerMovement : NetworkBehaviour
     private ICharacter[] characters;
     private int prevCharIndex = -1;
     public bool isParrying = false;
+    public readonly SyncVar<bool> parrySyncVar = new SyncVar<bool>();
     private float parryTimer = 0f;
     private float cooldownTimer = 0f;
     // ability1 cooldown, ability2 cooldown
@@ -71,8 +73,8 @@ public class PlayerMovement : NetworkBehaviour
     {
         characterIndex = PlayerPrefs.GetInt("character");
         setSkin(1);
-        xSens = PlayerPrefs.GetFloat("xSens");
-        ySens = PlayerPrefs.GetFloat("ySens");
+        xSens = PlayerPrefs.GetFloat("xSens", xSens);
+        ySens = PlayerPrefs.GetFloat("ySens", ySens);
         damage = damageArray[characterIndex];
         characters = new ICharacter[] { gameObject.GetComponent<Gyouka>(), gameObject.GetComponent<Carson>(), null, null, gameObject.GetComponent<Lumi>() };
     }
@@ -158,12 +160,19 @@ public class PlayerMovement : NetworkBehaviour
         {
             Debug.Log("Parrying!");
             isParrying = true;
+            UpdateParry(true);
         }
         else if (!canParry)
         {
             Debug.Log("On cooldown!");
             return;
         }
+    }
+
+    // ServerRPC so that attackers see the parry
+    [ServerRpc]
+    private void UpdateParry(bool parrying) {
+        parrySyncVar.Value = parrying;
     }
 
     IEnumerator EndPrimary()
@@ -173,7 +182,7 @@ public class PlayerMovement : NetworkBehaviour
         RaycastHit hit;
         if (Physics.Raycast(ray, out hit, 15f))
         {
-            if (hit.collider.gameObject.CompareTag("Player") && hit.collider.gameObject != this.gameObject && gameObject.GetComponent<Objective>().localTeam != hit.collider.gameObject.GetComponent<Objective>().localTeam && !hit.collider.gameObject.GetComponent<PlayerMovement>().isParrying)
+            if (hit.collider.gameObject.CompareTag("Player") && hit.collider.gameObject != this.gameObject && gameObject.GetComponent<Objective>().localTeam != hit.collider.gameObject.GetComponent<Objective>().localTeam && !hit.collider.gameObject.GetComponent<PlayerMovement>().parrySyncVar.Value)
             {
                 hit.collider.gameObject.GetComponent<HPPlayer>().UpdateHP(-damage);
                 hit.collider.gameObject.GetComponent<Rigidbody>().AddForce(Camera.main.transform.forward * 1000000f, ForceMode.Impulse);
@@ -283,6 +292,7 @@ public class PlayerMovement : NetworkBehaviour
         if (parryTimer > .5f)
         {
             isParrying = false;
+            UpdateParry(false);
             canParry = false;
             parryTimer = 0f;
             cooldownTimer = 0f;
@@ -314,7 +324,7 @@ public class PlayerMovement : NetworkBehaviour
         {
             character.Ability2(this);
             canAbility2 = false;
-            Invoke("ResetAbility2", abilityCdBindings[characterIndex][0]);   
+            Invoke("ResetAbility2", abilityCdBindings[characterIndex][1]);   
         }
     }
 

@@ -29,7 +29,8 @@ public class MovementTests
     {
         var game = Play.Game(0);
         var player = Play.Player(0);
-        game.Run("look 450 0");
+        Assert.Equal(30f, player.xSensSlider.value);
+        game.Run("look 150 0");
         game.Run("wait 0.1");
         Assert.Equal(90f, Yaw(player.transform), 1);
         Assert.Equal(90f, Yaw(Camera.main.transform), 1);
