@@ -9,7 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     /// <summary>
     /// Holds one stub per operator that graph-based logic may reach by reflection. Preserve on the
-    /// class (given once, in AotStubsAPI.cs) keeps the type through code stripping even though nothing in this file calls its
+    /// class (given once, in AotStubs.TMProEventsAndInputSystemProperties.cs) keeps the type through code stripping even though nothing in this file calls its
     /// methods. Each method carries its own Preserve so the members are kept as well, not just the
     /// type.
     /// </summary>
