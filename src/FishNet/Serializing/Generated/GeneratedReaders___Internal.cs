@@ -8,10 +8,10 @@ namespace FishNet.Serializing.Generated
         [global::UnityEngine.RuntimeInitializeOnLoadMethod]
         private static void InitializeOnce()
         {
-            // Registers the matching reader; it must consume exactly what av wrote.
-            GenericReader<global::PlayerMovement>.SetRead((reader) => aw(reader));
+            // Registers the matching reader; it must consume exactly what WritePlayerMovement wrote.
+            GenericReader<global::PlayerMovement>.SetRead((reader) => ReadPlayerMovement(reader));
         }
-        public static global::PlayerMovement aw(Reader reader)
+        public static global::PlayerMovement ReadPlayerMovement(Reader reader)
         {
             // A null reference casts to null; any other type throws InvalidCastException.
             return (global::PlayerMovement)reader.ReadNetworkBehaviour();

@@ -8,11 +8,11 @@ namespace FishNet.Serializing.Generated
         [global::UnityEngine.RuntimeInitializeOnLoadMethod]
         private static void InitializeOnce()
         {
-            // Registers av as the PlayerMovement writer; it must run before any PlayerMovement
+            // Registers WritePlayerMovement as the PlayerMovement writer; it must run before any PlayerMovement
             // value is written.
-            GenericWriter<global::PlayerMovement>.SetWrite((writer, value) => av(writer, value));
+            GenericWriter<global::PlayerMovement>.SetWrite((writer, value) => WritePlayerMovement(writer, value));
         }
-        public static void av(this Writer writer, global::PlayerMovement value)
+        public static void WritePlayerMovement(this Writer writer, global::PlayerMovement value)
         {
             // Sends a network behaviour reference, not the component's field values.
             writer.WriteNetworkBehaviour(value);
