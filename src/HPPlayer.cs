@@ -28,7 +28,7 @@ public class HPPlayer : NetworkBehaviour
     public Rigidbody rb;
     public GameObject weapon;
 
-    private int i = 0;
+    private int deadFrames = 0;
     public int userIndex;
 
     private bool environDeath = false;
@@ -36,8 +36,8 @@ public class HPPlayer : NetworkBehaviour
     // ServerRPC to update HP of other scripts
 
     [ServerRpc(RequireOwnership = false)]
-    public void UpdateHP(int HP) {
-        this.HPSyncVar.Value += HP;
+    public void UpdateHP(int amount) {
+        this.HPSyncVar.Value += amount;
     }
 
     public override void Awake()
@@ -67,13 +67,11 @@ public class HPPlayer : NetworkBehaviour
         volume = GameObject.Find("Global Volume").GetComponent<Volume>();
 
         volumeProfile = volume.sharedProfile;
-        if (!volumeProfile.TryGet<ColorAdjustments>(out ColorAdjustments temp))
+        if (!volumeProfile.TryGet<ColorAdjustments>(out ca))
         {
-            temp = volumeProfile.Add<ColorAdjustments>(false);
-            temp.saturation.overrideState = true;
+            ca = volumeProfile.Add<ColorAdjustments>(false);
+            ca.saturation.overrideState = true;
         }
-
-        ca = temp;
 
         hpIndicator = GameObject.Find("HPTextContainer").GetComponent<TextMeshProUGUI>();
     }
@@ -90,11 +88,11 @@ public class HPPlayer : NetworkBehaviour
             joints.GetComponent<SkinnedMeshRenderer>().shadowCastingMode = ShadowCastingMode.On;
             animator.SetBool("Dead", true);
             ca.saturation.value -= 50*Time.deltaTime;
-            if (i == 0) Invoke("Wait", 2.6f);
-            i++;
+            if (deadFrames == 0) Invoke("Respawn", 2.6f);
+            deadFrames++;
         }
         else {
-            i = 0;
+            deadFrames = 0;
             animator.SetBool("Dead", false);
             body.GetComponent<SkinnedMeshRenderer>().shadowCastingMode = ShadowCastingMode.ShadowsOnly;
             joints.GetComponent<SkinnedMeshRenderer>().shadowCastingMode = ShadowCastingMode.ShadowsOnly;
@@ -106,7 +104,7 @@ public class HPPlayer : NetworkBehaviour
         }
     }   
 
-    void Wait()
+    void Respawn()
     {
         ca.saturation.value = 0;
         Transform spawn = GameObject.Find("SpawnPoints").transform.Find("Spawn" + (userIndex+1).ToString()).transform;

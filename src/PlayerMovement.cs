@@ -355,14 +355,14 @@ public class PlayerMovement : NetworkBehaviour
         {
             abilityFrames--;
             rb.linearVelocity = abilityDirection * abilityMagnitude;
-            Camera.main.GetComponent<Camera>().fieldOfView = Mathf.Lerp(Camera.main.GetComponent<Camera>().fieldOfView, 100, Time.deltaTime * fovLerpSpeed);
+            Camera.main.fieldOfView = Mathf.Lerp(Camera.main.fieldOfView, 100, Time.deltaTime * fovLerpSpeed);
             Camera.main.transform.GetChild(1).gameObject.GetComponent<Camera>().fieldOfView = Mathf.Lerp(Camera.main.transform.GetChild(1).gameObject.GetComponent<Camera>().fieldOfView, 100, Time.deltaTime * fovLerpSpeed);
             GameObject.Find("Speed").GetComponent<ParticleSystem>().Play();
             return;
         }
         else
         {
-            Camera.main.GetComponent<Camera>().fieldOfView = Mathf.Lerp(Camera.main.GetComponent<Camera>().fieldOfView, 70, Time.deltaTime * fovLerpSpeed);
+            Camera.main.fieldOfView = Mathf.Lerp(Camera.main.fieldOfView, 70, Time.deltaTime * fovLerpSpeed);
             Camera.main.transform.GetChild(1).gameObject.GetComponent<Camera>().fieldOfView = Mathf.Lerp(Camera.main.transform.GetChild(1).gameObject.GetComponent<Camera>().fieldOfView, 70, Time.deltaTime * fovLerpSpeed);
             GameObject.Find("Speed").GetComponent<ParticleSystem>().Stop();
             if (abilityMagnitude > 0)
